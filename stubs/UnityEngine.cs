@@ -11,8 +11,6 @@ namespace UnityEngine
     public class Component
     {
         public GameObject gameObject;
-
-        public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
     public class MonoBehaviour : Component
