@@ -83,22 +83,22 @@ public class jsonVeriCek : MonoBehaviour
 
 
 
-        Oyun karakter;
+        Oyun oyun;
         // The word list is loaded and parsed again on every frame, so edits to the resource take
         // effect without restarting, at the cost of a parse per frame.
         TextAsset dosya = Resources.Load<TextAsset>("kelimeler"); //GELEN JSON İÇERİĞİNİ OKUR.
         // Every index used below, 0 through 13, must exist in havuz; a list shorter than 14
         // entries throws once play reaches the missing question.
-        karakter = JsonUtility.FromJson<Oyun>(dosya.text);
+        oyun = JsonUtility.FromJson<Oyun>(dosya.text);
 
         // Each active flag shows its question and checks the input field; the answer must match
         // exactly, case and spacing included.
         if (Sorubool1 == true)
         {
-            soruText.text = karakter.havuz[0].soru;
+            soruText.text = oyun.havuz[0].soru;
             // Once d1 is set it stays set until SonrakiSoru clears it, even if the player edits
             // the input afterwards.
-            if (sorugiris.text == karakter.havuz[0].cevap)
+            if (sorugiris.text == oyun.havuz[0].cevap)
             {
                 d1 = true;
             }
@@ -108,72 +108,72 @@ public class jsonVeriCek : MonoBehaviour
         // would overwrite the earlier one's text in the same frame.
         if (Sorubool2 == true)
         {
-            soruText.text = karakter.havuz[1].soru;
-            if (sorugiris.text == karakter.havuz[1].cevap)
+            soruText.text = oyun.havuz[1].soru;
+            if (sorugiris.text == oyun.havuz[1].cevap)
             {
                 d2 = true;
             }
         }
         if (Sorubool3 == true)
         {
-            soruText.text = karakter.havuz[2].soru;
-            if (sorugiris.text == karakter.havuz[2].cevap)
+            soruText.text = oyun.havuz[2].soru;
+            if (sorugiris.text == oyun.havuz[2].cevap)
             {
                 d3 = true;
             }
         }
         if (Sorubool4 == true)
         {
-            soruText.text = karakter.havuz[3].soru;
-            if (sorugiris.text == karakter.havuz[3].cevap)
+            soruText.text = oyun.havuz[3].soru;
+            if (sorugiris.text == oyun.havuz[3].cevap)
             {
                 d4 = true;
             }
         }
         if (Sorubool5 == true)
         {
-            soruText.text = karakter.havuz[4].soru;
-            if (sorugiris.text == karakter.havuz[4].cevap)
+            soruText.text = oyun.havuz[4].soru;
+            if (sorugiris.text == oyun.havuz[4].cevap)
             {
                 d5 = true;
             }
         }
         if (Sorubool6 == true)
         {
-            soruText.text = karakter.havuz[5].soru;
-            if (sorugiris.text == karakter.havuz[5].cevap)
+            soruText.text = oyun.havuz[5].soru;
+            if (sorugiris.text == oyun.havuz[5].cevap)
             {
                 d6 = true;
             }
         }
         if (Sorubool7 == true)
         {
-            soruText.text = karakter.havuz[6].soru;
-            if (sorugiris.text == karakter.havuz[6].cevap)
+            soruText.text = oyun.havuz[6].soru;
+            if (sorugiris.text == oyun.havuz[6].cevap)
             {
                 d7 = true;
             }
         }
         if (Sorubool8 == true)
         {
-            soruText.text = karakter.havuz[7].soru;
-            if (sorugiris.text == karakter.havuz[7].cevap)
+            soruText.text = oyun.havuz[7].soru;
+            if (sorugiris.text == oyun.havuz[7].cevap)
             {
                 d8 = true;
             }
         }
         if (Sorubool9 == true)
         {
-            soruText.text = karakter.havuz[8].soru;
-            if (sorugiris.text == karakter.havuz[8].cevap)
+            soruText.text = oyun.havuz[8].soru;
+            if (sorugiris.text == oyun.havuz[8].cevap)
             {
                 d9 = true;
             }
         }
         if (Sorubool10 == true)
         {
-            soruText.text = karakter.havuz[9].soru;
-            if (sorugiris.text == karakter.havuz[9].cevap)
+            soruText.text = oyun.havuz[9].soru;
+            if (sorugiris.text == oyun.havuz[9].cevap)
             {
                 d10 = true;
             }
@@ -181,32 +181,32 @@ public class jsonVeriCek : MonoBehaviour
         }
         if (Sorubool11 == true)
         {
-            soruText.text = karakter.havuz[10].soru;
-            if (sorugiris.text == karakter.havuz[10].cevap)
+            soruText.text = oyun.havuz[10].soru;
+            if (sorugiris.text == oyun.havuz[10].cevap)
             {
                 d11 = true;
             }
         }
         if (Sorubool12 == true)
         {
-            soruText.text = karakter.havuz[11].soru;
-            if (sorugiris.text == karakter.havuz[11].cevap)
+            soruText.text = oyun.havuz[11].soru;
+            if (sorugiris.text == oyun.havuz[11].cevap)
             {
                 d12 = true;
             }
         }
         if (Sorubool13 == true)
         {
-            soruText.text = karakter.havuz[12].soru;
-            if (sorugiris.text == karakter.havuz[12].cevap)
+            soruText.text = oyun.havuz[12].soru;
+            if (sorugiris.text == oyun.havuz[12].cevap)
             {
                 d13 = true;
             }
         }
         if (Sorubool14 == true)
         {
-            soruText.text = karakter.havuz[13].soru;
-            if (sorugiris.text == karakter.havuz[13].cevap)
+            soruText.text = oyun.havuz[13].soru;
+            if (sorugiris.text == oyun.havuz[13].cevap)
             {
                 d14 = true;
             }
