@@ -332,11 +332,11 @@ public class jsonVeriCek : MonoBehaviour
             soruBut.gameObject.SetActive(false);
             d1 = false;
             // Resets the answer countdown to 20 seconds and sets dur back to false, so the overall
-            // countdown resumes until the hint button is pressed again.
+            // countdown resumes until kirmiziButon is pressed again.
             oyuncukontrolsure.GetComponent<oyunKontrol>().Timer20 = 20f;
             oyuncukontrolsure.GetComponent<oyunKontrol>().timer20Text.text = "";
             oyuncukontrolsure.GetComponent<oyunKontrol>().dur = false;
-            // Hides the hint button until the overall timer is paused again by kirmiziButon.
+            // Hides the guess button until the overall timer is paused again by kirmiziButon.
             tahmin1.gameObject.SetActive(false);
 
             // Resets the hint position so HarfAl starts from the first letter of the new answer.
@@ -696,7 +696,7 @@ public class jsonVeriCek : MonoBehaviour
             scoreText.text = "SCORE: 1300";
         }
         // The last question has no following flag, leaving every flag false; Update then stops
-        // changing the question text, and the timers and hint button are not reset.
+        // changing the question text, and the timers and guess button are not reset.
         if (Sorubool14 == true && d14 == true)
         {
             Sorubool14 = false;

@@ -42,7 +42,7 @@ public class oyunKontrol : MonoBehaviour
         }
     }
     /// <summary>
-    /// Pauses the overall timer, starts the answer countdown and shows the hint button held by
+    /// Pauses the overall timer, starts the answer countdown and shows the guess button held by
     /// jsonVeriCek.
     /// </summary>
     public void kirmiziButon()
